@@ -1,0 +1,6 @@
+namespace JackyunService.Entity.Core
+{
+    public class BaseResponseBizData
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace JackyunService.Entity.Erp
+{
+    public class SerialnoGetResponseBizData:List<SerialnoInfo>
+    {
+    }
+}
