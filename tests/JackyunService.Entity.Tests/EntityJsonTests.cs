@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using JackyunService.Entity.BasicInfo;
 using JackyunService.Entity.Erp;
 using JackyunService.Entity.Manufacturing;
