@@ -2,15 +2,15 @@ namespace JackyunService.Entity
 {
     public class AsyncResponse
     {
-        public AsyncResponse(bool s)
+        public AsyncResponse(bool success)
         {
-            this.success = s;
+            this.success = success;
         }
 
-        public AsyncResponse(bool s, string m)
+        public AsyncResponse(bool success, string msg)
         {
-            this.success = s;
-            this.msg = m;
+            this.success = success;
+            this.msg = msg;
         }
         public bool success { get; set; }
         public string msg { get; set; }

@@ -6,17 +6,17 @@ namespace JackyunService.Entity
         {
             this.errcode = 0;
         }
-        public ResponseMessage(bool s)
+        public ResponseMessage(bool success)
         {
             this.errcode = 0;
-            this.success = s;
+            this.success = success;
         }
 
-        public ResponseMessage(bool s, string m)
+        public ResponseMessage(bool success, string msg)
         {
             this.errcode = 0;
-            this.success = s;
-            this.msg = m;
+            this.success = success;
+            this.msg = msg;
         }
         public int errcode { get; set; }
         public bool success { get; set; }
